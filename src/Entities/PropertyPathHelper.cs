@@ -101,6 +101,8 @@ namespace Ralrolio.Core.Domain.Entities
 
         private static bool IsSimpleType(Type type)
         {
+            type = Nullable.GetUnderlyingType(type) ?? type;
+
             return
                 type.IsPrimitive ||
                 type.IsEnum ||
