@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Ralrolio.Core.Domain.Entities.Factory;
 using Ralrolio.Core.Domain.Entities.MenuOption;
 using Xunit;
@@ -21,8 +22,7 @@ namespace Ralrolio.Core.Domain.Tests
             option.AddParentView(ContextualMenuOptionFactory.CreateParentView("Main"));
             option.AddParentView(ContextualMenuOptionFactory.CreateParentView("Detail"));
 
-            Assert.Equal(new[] { "Main", "Detail" }, new[] { option.ParentViews[0].Name, option.ParentViews[1].Name });
-            Assert.Equal(2, option.ParentViews.Count);
+            Assert.Equal(new[] { "Main", "Detail" }, option.ParentViews.Select(v => v.Name));
         }
 
         [Fact]

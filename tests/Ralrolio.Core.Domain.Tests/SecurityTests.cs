@@ -144,7 +144,8 @@ namespace Ralrolio.Core.Domain.Tests
             user.WithHashedPassword("hash");
 
             Assert.Equal("ana", user.UserName);
-            Assert.Equal("Ana Ruiz", user.Name + " " + user.Surname);
+            Assert.Equal("Ana", user.Name);
+            Assert.Equal("Ruiz", user.Surname);
             Assert.Equal("hash", user.HashedPassword);
             Assert.Throws<ArgumentNullException>(() => user.AssignRole(null));
 
