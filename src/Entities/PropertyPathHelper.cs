@@ -48,7 +48,7 @@ namespace Ralrolio.Core.Domain.Entities
                 if (property.GetIndexParameters().Any())
                     continue;
 
-                var propertyType = property.PropertyType;
+                var propertyType = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
 
                 // Verificar si la propiedad está marcada con Ignore
                 if (property.IsDefined(typeof(IgnoreAttribute), inherit: true))
@@ -101,8 +101,6 @@ namespace Ralrolio.Core.Domain.Entities
 
         private static bool IsSimpleType(Type type)
         {
-            type = Nullable.GetUnderlyingType(type) ?? type;
-
             return
                 type.IsPrimitive ||
                 type.IsEnum ||

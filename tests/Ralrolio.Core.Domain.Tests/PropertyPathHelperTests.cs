@@ -5,8 +5,14 @@ using Xunit;
 
 namespace Ralrolio.Core.Domain.Tests
 {
+    public struct DayRange
+    {
+        public int From { get; set; }
+    }
+
     public class Tagged
     {
+        public DayRange? Period { get; set; }
         public List<string> Tags { get; set; }
         public Dictionary<string, int> Counts { get; set; }
         public MenuOption[] Options { get; set; }
@@ -39,11 +45,13 @@ namespace Ralrolio.Core.Domain.Tests
         }
 
         [Fact]
-        public void CollectionsGivePathsOnlyForComplexElementsOfArraysAndSingleArgumentGenerics()
+        public void CollectionsGivePathsOnlyForComplexElementsAndNullableStructsForTheirValue()
         {
             var paths = PropertyPathHelper.GetPropertyPaths(typeof(Tagged), 2);
 
             Assert.Contains("Options.Name", paths);
+            Assert.Contains("Period.From", paths);
+            Assert.DoesNotContain(paths, p => p.StartsWith("Period.HasValue") || p.StartsWith("Period.Value"));
             Assert.DoesNotContain(paths, p => p.StartsWith("Tags") || p.StartsWith("Counts"));
         }
     }

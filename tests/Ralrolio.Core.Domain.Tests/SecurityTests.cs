@@ -97,7 +97,7 @@ namespace Ralrolio.Core.Domain.Tests
         }
 
         [Fact]
-        public void RoleGrantsOnlyHeldPermissionWithAmbitSecurityInMatchingScope()
+        public void RoleGrantsHeldPermissionInMatchingScopeOrInAnyScopeWithoutAmbitSecurity()
         {
             var role = CreateRole();
             Assert.False(role.IsAllowedTo(PermissionsString.AccesoEmpresas, StoredCompany(1)));
@@ -110,7 +110,7 @@ namespace Ralrolio.Core.Domain.Tests
             Assert.True(role.IsAllowedTo(ScopedPermission(PermissionsString.AccesoEmpresas, 1)));
             Assert.False(role.IsAllowedTo(PermissionsString.AccesoEmpresas, StoredCompany(2)));
             Assert.False(role.IsAllowedTo(ScopedPermission(PermissionsString.AccesoEmpresas, 2)));
-            Assert.False(role.IsAllowedTo(PermissionsString.CrudEmpresas, StoredCompany(1)));
+            Assert.True(role.IsAllowedTo(PermissionsString.CrudEmpresas, StoredCompany(2)));
             Assert.False(role.IsAllowedTo(PermissionsString.AccesoTrabajadores, StoredCompany(1)));
         }
 

@@ -4,7 +4,7 @@ namespace Ralrolio.Core.Domain.Entities.Security
 {
     /// <summary>
     /// A permission is identified by Identifier and may be scoped to an Ambit. AppliesAmbitSecurity
-    /// starts false, and UserRole.IsAllowedTo grants nothing until it is set.
+    /// starts false, and UserRole.IsAllowedTo checks the Ambit only once it is set.
     /// </summary>
     public class Permission<TAmbit> : Entity, IPermission<TAmbit> where TAmbit : Entity
     {

@@ -127,10 +127,10 @@ namespace Ralrolio.Core.Domain.Entities.Security
                 return false;
             }
 
-            // ToList is needed because IList has no Exists. A matching permission must also have
-            // AppliesAmbitSecurity set, and a null ambit matches any scope.
+            // ToList is needed because IList has no Exists. The ambit is checked only for a
+            // permission with AppliesAmbitSecurity set, and a null ambit matches any scope.
             return Permissions.ToList()
-                              .Exists(x => x.Identifier == permission && x.AppliesAmbitSecurity && (ambit == null || (x.Ambit != null && x.Ambit.Id == ambit.Id)));
+                              .Exists(x => x.Identifier == permission && (!x.AppliesAmbitSecurity || ambit == null || (x.Ambit != null && x.Ambit.Id == ambit.Id)));
         }
     }
 }
