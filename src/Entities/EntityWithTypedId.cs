@@ -109,7 +109,7 @@ namespace Ralrolio.Core.Domain.Entities
         {
             // Static object.Equals keeps this check from calling == again.
             if (Equals(left, null))
-                return Equals(right, null) ? true : false;
+                return Equals(right, null);
             return left.Equals(right);
         }
 

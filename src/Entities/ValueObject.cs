@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Reflection;
 
 namespace Ralrolio.Core.Domain.Entities
@@ -16,7 +15,6 @@ namespace Ralrolio.Core.Domain.Entities
         /// </summary>
         protected override IEnumerable<PropertyInfo> GetTypeSpecificSignatureProperties()
         {
-            GetType().GetProperties().Where(p => Attribute.IsDefined(p, typeof (DomainSignatureAttribute)));
             return GetType().GetProperties();
         }
 
