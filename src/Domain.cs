@@ -60,9 +60,9 @@ namespace Ralrolio.Core.Domain
 		/// Mark the entity as to be tracked.
 		/// </summary>
 		/// <param name="entity">The entity to track.</param>
-		/// <permarks>
+		/// <remarks>
 		/// NH Brief: Associates an unsaved transient instance with the current Unit Of Work.
-		/// </permarks>
+		/// </remarks>
 		void Attach(TEntity entity);
 		/// <summary>
 		/// Makes an entity mapped to an NHibernate session detached.
@@ -77,10 +77,10 @@ namespace Ralrolio.Core.Domain
 		/// <summary>
 		/// Returns the object with the specified type and id.
 		/// </summary>
-		/// <permarks>
+		/// <remarks>
 		/// NH Brief: a persistent instance with the identifier or null if there is no
 		/// such persistent instance.
-		/// </permarks>
+		/// </remarks>
 		/// <param name="id">The entity id to retrieve.</param>
 		TEntity GetById(TId id);
 		/// <summary>

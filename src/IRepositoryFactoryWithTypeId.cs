@@ -24,16 +24,16 @@ namespace Ralrolio.Core.Domain
         /// entonces se devuelve null. por ejemplo, si el id es 0 entonces se devuelve null
         /// </summary>
         /// <typeparam name="TEntity">The type of the entity.</typeparam>
-        /// <param name="i">The id.</param>
-        TEntity GetById<TEntity>(TTypeId i) where TEntity : EntityWithTypedId<TTypeId>;
+        /// <param name="id">The id.</param>
+        TEntity GetById<TEntity>(TTypeId id) where TEntity : EntityWithTypedId<TTypeId>;
 
         /// <summary>
         /// Gets the entity by id.
         /// </summary>
         /// <typeparam name="TEntity">The type of the entity.</typeparam>
-        /// <param name="i">The id.</param>
+        /// <param name="id">The id.</param>
         /// <param name="relations">List of property expressions that represents the eager fetching relations</param>
-        TEntity GetById<TEntity>(TTypeId i, params Expression<Func<TEntity, object>>[] relations) where TEntity : EntityWithTypedId<TTypeId>;
+        TEntity GetById<TEntity>(TTypeId id, params Expression<Func<TEntity, object>>[] relations) where TEntity : EntityWithTypedId<TTypeId>;
 
         /// <summary>
         /// Saves the specified entity. Uses FluentNHibernate Automapper conventions 
